@@ -5,6 +5,37 @@ using System.Windows.Forms;
 
 internal partial class ShopifyConnectorForm : Form
 {
+    internal ShopifyConnectorForm()
+    {
+        InitializeComponent();
+    }
+
+    /// <summary>
+    /// The three bottom buttons share this handler: OK accepts, Cancel closes, Help shows the hint line.
+    /// </summary>
+    private void _151(object sender, EventArgs e)
+    {
+        if (sender == this._389)
+            this.DialogResult = DialogResult.OK;
+        else if (sender == this._378)
+            this.Close();
+        else
+            MessageBox.Show(this._433.Text);
+    }
+
+    /// <summary>
+    /// Leaves only the checked radio's page in the tab control; the radio losing its check changes nothing.
+    /// </summary>
+    private void _9(object sender, EventArgs e)
+    {
+        RadioButton[] radios = { this._160, this._161, this._162, this._163, this._164, this._131 };
+        TabPage[] pages = { this._511, this._512, this._513, this._514, this._515, this._476 };
+        if (!((RadioButton)sender).Checked)
+            return;
+        this._202.TabPages.Clear();
+        this._202.TabPages.Add(pages[Array.IndexOf(radios, sender)]);
+    }
+
     /// <summary>
     /// Creates every control first, then keeps layout suspended until all properties are set.
     /// </summary>
@@ -895,4 +926,89 @@ internal partial class ShopifyConnectorForm : Form
         this.ResumeLayout(false);
         this.PerformLayout();
     }
+
+    internal System.Windows.Forms.Panel _445;
+    internal System.Windows.Forms.Label _431;
+    internal System.Windows.Forms.Label _432;
+    internal System.Windows.Forms.RadioButton _163;
+    internal System.Windows.Forms.Button _378;
+    internal System.Windows.Forms.Button _389;
+    internal System.Windows.Forms.Button _465;
+    internal System.Windows.Forms.Label _433;
+    internal System.Windows.Forms.TabPage _476;
+    internal System.Windows.Forms.ComboBox _270;
+    internal System.Windows.Forms.CheckBox _222;
+    internal System.Windows.Forms.DateTimePicker _75;
+    internal System.Windows.Forms.DateTimePicker _76;
+    internal System.Windows.Forms.CheckBox _224;
+    internal System.Windows.Forms.CheckBox _225;
+    internal System.Windows.Forms.TextBox _296;
+    internal System.Windows.Forms.CheckBox _226;
+    internal System.Windows.Forms.TextBox _297;
+    internal System.Windows.Forms.CheckBox _227;
+    internal System.Windows.Forms.TextBox _304;
+    internal System.Windows.Forms.CheckBox _229;
+    internal System.Windows.Forms.DateTimePicker _77;
+    internal System.Windows.Forms.DateTimePicker _51;
+    internal System.Windows.Forms.DateTimePicker _52;
+    internal System.Windows.Forms.DateTimePicker _53;
+    internal System.Windows.Forms.CheckBox _230;
+    internal System.Windows.Forms.CheckBox _231;
+    internal System.Windows.Forms.CheckBox _232;
+    internal System.Windows.Forms.CheckBox _233;
+    internal System.Windows.Forms.TabPage _515;
+    internal System.Windows.Forms.TextBox _358;
+    internal System.Windows.Forms.Label _430;
+    internal System.Windows.Forms.TabPage _514;
+    internal System.Windows.Forms.TextBox _303;
+    internal System.Windows.Forms.Label _436;
+    internal System.Windows.Forms.Label _428;
+    internal System.Windows.Forms.Label _429;
+    internal System.Windows.Forms.ComboBox _267;
+    internal System.Windows.Forms.TabPage _513;
+    internal System.Windows.Forms.Label _434;
+    internal System.Windows.Forms.Label _435;
+    internal System.Windows.Forms.ComboBox _269;
+    internal System.Windows.Forms.TabPage _512;
+    internal System.Windows.Forms.TextBox _309;
+    internal System.Windows.Forms.CheckBox _223;
+    internal System.Windows.Forms.TextBox _357;
+    internal System.Windows.Forms.Label _394;
+    internal System.Windows.Forms.TabPage _511;
+    internal System.Windows.Forms.ComboBox _268;
+    internal System.Windows.Forms.CheckBox _221;
+    internal System.Windows.Forms.DateTimePicker _69;
+    internal System.Windows.Forms.DateTimePicker _70;
+    internal System.Windows.Forms.CheckBox _219;
+    internal System.Windows.Forms.CheckBox _220;
+    internal System.Windows.Forms.TextBox _362;
+    internal System.Windows.Forms.CheckBox _215;
+    internal System.Windows.Forms.TextBox _361;
+    internal System.Windows.Forms.CheckBox _214;
+    internal System.Windows.Forms.TextBox _360;
+    internal System.Windows.Forms.CheckBox _264;
+    internal System.Windows.Forms.TextBox _359;
+    internal System.Windows.Forms.CheckBox _263;
+    internal System.Windows.Forms.TextBox _356;
+    internal System.Windows.Forms.TextBox _355;
+    internal System.Windows.Forms.TextBox _354;
+    internal System.Windows.Forms.DateTimePicker _74;
+    internal System.Windows.Forms.DateTimePicker _73;
+    internal System.Windows.Forms.DateTimePicker _72;
+    internal System.Windows.Forms.DateTimePicker _71;
+    internal System.Windows.Forms.CheckBox _262;
+    internal System.Windows.Forms.CheckBox _261;
+    internal System.Windows.Forms.CheckBox _260;
+    internal System.Windows.Forms.CheckBox _259;
+    internal System.Windows.Forms.CheckBox _258;
+    internal System.Windows.Forms.CheckBox _257;
+    internal System.Windows.Forms.CheckBox _256;
+    internal System.Windows.Forms.TabControl _202;
+    internal System.Windows.Forms.RadioButton _160;
+    internal System.Windows.Forms.RadioButton _161;
+    internal System.Windows.Forms.RadioButton _162;
+    internal System.Windows.Forms.RadioButton _164;
+    internal System.Windows.Forms.ComboBox _273;
+    internal System.Windows.Forms.Label _403;
+    internal System.Windows.Forms.RadioButton _131;
 }

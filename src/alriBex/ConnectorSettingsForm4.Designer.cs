@@ -655,5 +655,56 @@ namespace alriBex {
             this.PerformLayout();
 
         }
+
+        internal System.Windows.Forms.Panel _445;
+        internal System.Windows.Forms.Label _431;
+        internal System.Windows.Forms.Label _432;
+        internal System.Windows.Forms.RadioButton _163;
+        internal System.Windows.Forms.Button _378;
+        internal System.Windows.Forms.Button _389;
+        internal System.Windows.Forms.Button _465;
+        internal System.Windows.Forms.Label _433;
+        internal System.Windows.Forms.TabPage _476;
+        internal System.Windows.Forms.TextBox _297;
+        internal System.Windows.Forms.Label _399;
+        internal System.Windows.Forms.TabPage _515;
+        internal System.Windows.Forms.TextBox _362;
+        internal System.Windows.Forms.Label _398;
+        internal System.Windows.Forms.TextBox _358;
+        internal System.Windows.Forms.Label _430;
+        internal System.Windows.Forms.TabPage _514;
+        internal System.Windows.Forms.TextBox _361;
+        internal System.Windows.Forms.Label _397;
+        internal System.Windows.Forms.Label _428;
+        internal System.Windows.Forms.Label _429;
+        internal System.Windows.Forms.ComboBox _267;
+        internal System.Windows.Forms.TabPage _513;
+        internal System.Windows.Forms.TextBox _360;
+        internal System.Windows.Forms.Label _396;
+        internal System.Windows.Forms.Label _434;
+        internal System.Windows.Forms.Label _435;
+        internal System.Windows.Forms.ComboBox _269;
+        internal System.Windows.Forms.TabPage _512;
+        internal System.Windows.Forms.TextBox _359;
+        internal System.Windows.Forms.Label _395;
+        internal System.Windows.Forms.TextBox _309;
+        internal System.Windows.Forms.CheckBox _223;
+        internal System.Windows.Forms.TabPage _511;
+        internal System.Windows.Forms.TextBox _357;
+        internal System.Windows.Forms.CheckBox _257;
+        internal System.Windows.Forms.TextBox _355;
+        internal System.Windows.Forms.Label _393;
+        internal System.Windows.Forms.TextBox _356;
+        internal System.Windows.Forms.TextBox _354;
+        internal System.Windows.Forms.CheckBox _262;
+        internal System.Windows.Forms.CheckBox _256;
+        internal System.Windows.Forms.TabControl _202;
+        internal System.Windows.Forms.RadioButton _160;
+        internal System.Windows.Forms.RadioButton _161;
+        internal System.Windows.Forms.RadioButton _162;
+        internal System.Windows.Forms.RadioButton _164;
+        internal System.Windows.Forms.ComboBox _273;
+        internal System.Windows.Forms.Label _403;
+        internal System.Windows.Forms.RadioButton _131;
     }
 }

@@ -8,6 +8,35 @@ namespace alriBex
 {
     internal partial class ConnectorSetupForm : Form
     {
+        internal ConnectorSetupForm()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// The three bottom buttons share this handler: Email Logs accepts, both Close buttons close.
+        /// </summary>
+        private void Button_Click(object sender, EventArgs e)
+        {
+            if (sender == this.acceptButton)
+                this.DialogResult = DialogResult.OK;
+            else
+                this.Close();
+        }
+
+        /// <summary>
+        /// Leaves only the checked radio's page in the tab control; the radio losing its check changes nothing.
+        /// </summary>
+        private void OptionRadioButton_CheckedChanged(object sender, EventArgs e)
+        {
+            RadioButton[] radios = { this.optionRadioButton1, this.optionRadioButton2, this.optionRadioButton3, this.optionRadioButton4, this.optionRadioButton5, this.optionRadioButton6 };
+            TabPage[] pages = { this.tabPage1, this.tabPage2, this.tabPage3, this.tabPage4, this.tabPage5, this.tabPage6 };
+            if (!((RadioButton)sender).Checked)
+                return;
+            this.settingsTabControl.TabPages.Clear();
+            this.settingsTabControl.TabPages.Add(pages[Array.IndexOf(radios, sender)]);
+        }
+
         internal static void CloseForm(object b)
         {
             ((Form)b).Close();

@@ -6,6 +6,60 @@ namespace alriBex
 {
     partial class SettingsForm : Form
     {
+        internal SettingsForm()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// The three bottom buttons share this handler: Log accepts, Cancel closes, Help shows the hint line.
+        /// </summary>
+        private void _151(object sender, EventArgs e)
+        {
+            if (sender == this.acceptButton)
+                this.DialogResult = DialogResult.OK;
+            else if (sender == this.cancelButton)
+                this.Close();
+            else
+                MessageBox.Show(this.statusLabel.Text);
+        }
+
+        /// <summary>
+        /// Leaves only the checked radio's page in the tab control; the radio losing its check changes nothing.
+        /// </summary>
+        private void _9(object sender, EventArgs e)
+        {
+            RadioButton[] radios = { this.liveRadioButton, this.testRadioButton, this.productionRadioButton };
+            TabPage[] pages = { this.generalTabPage, this.bulkTabPage, this.viewsTabPage };
+            if (!((RadioButton)sender).Checked)
+                return;
+            this.settingsTabControl.TabPages.Clear();
+            this.settingsTabControl.TabPages.Add(pages[Array.IndexOf(radios, sender)]);
+        }
+
+        /// <summary>
+        /// The second list shows the items selected in the first, in list order.
+        /// </summary>
+        private void _1(object sender, EventArgs e)
+        {
+            this.secondaryListBox.Items.Clear();
+            for (int i = 0; i < this.optionsListBox.Items.Count; i++)
+                if (this.optionsListBox.GetSelected(i))
+                    this.secondaryListBox.Items.Add(this.optionsListBox.Items[i]);
+        }
+
+        /// <summary>
+        /// Items selected in the second list are unselected in the first, which takes them out of the
+        /// second list again. They are copied first, since each unselect refills the second list.
+        /// </summary>
+        private void _2(object sender, EventArgs e)
+        {
+            object[] chosen = new object[this.secondaryListBox.SelectedItems.Count];
+            this.secondaryListBox.SelectedItems.CopyTo(chosen, 0);
+            foreach (object item in chosen)
+                this.optionsListBox.SetSelected(this.optionsListBox.Items.IndexOf(item), false);
+        }
+
         #region " InitializeComponent "
 
         /// <summary>

@@ -1,0 +1,7 @@
+namespace alriBex
+{
+    internal class alriBex
+    {
+        internal object _207;
+    }
+}
