@@ -905,7 +905,7 @@ internal partial class ShopifyConnectorForm : Form
         this.Font = new System.Drawing.Font(Resources.Strings.eHJNYN113(63016), 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
         this.ForeColor = System.Drawing.SystemColors.ControlText;
         this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
-        this.Padding = new System.Windows.Forms.Padding(4);
+        this.Margin = new System.Windows.Forms.Padding(4);
         this.Name = Resources.Strings.eHJNYN113(63060);
         this.Text = Resources.Strings.eHJNYN113(63092);
 

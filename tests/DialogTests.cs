@@ -85,6 +85,8 @@ namespace alriBex.Tests
                 form.Show();
                 Assert.True(form.Visible);
                 Assert.Equal(pages, Field<TabControl>(form, tabs).TabPages.Count);
+                Panel header = form.Controls.OfType<Panel>().Single(panel => panel.Dock == DockStyle.Top);
+                Assert.Equal(new System.Drawing.Rectangle(0, 0, form.ClientSize.Width, header.Height), header.Bounds);
             }
         }
 
