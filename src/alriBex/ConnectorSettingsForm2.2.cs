@@ -57,10 +57,9 @@ namespace alriBex
             {
                 {
                     {
-                        Form form = (Form)target;
                         // Close on a form shown modally hides it rather than disposing it. The
                         // caller still owns it and must dispose it after reading results.
-                        form.Close();
+                        ((Form)target).Close();
                         return;
                     }
                 }
@@ -103,8 +102,7 @@ namespace alriBex
             {
                 {
                     {
-                        Control control = (Control)target;
-                        control.Enabled = value;
+                        ((Control)target).Enabled = value;
                         return;
                     }
                 }
@@ -121,8 +119,7 @@ namespace alriBex
             {
                 {
                     {
-                        TabControl tabControl = (TabControl)target;
-                        return tabControl.TabPages;
+                        return ((TabControl)target).TabPages;
                     }
                 }
             }
@@ -134,8 +131,7 @@ namespace alriBex
             {
                 {
                     {
-                        TabControl.TabPageCollection pages = (TabControl.TabPageCollection)target;
-                        return pages.Count;
+                        return ((TabControl.TabPageCollection)target).Count;
                     }
                 }
             }
@@ -152,8 +148,7 @@ namespace alriBex
             {
                 {
                     {
-                        TabControl.TabPageCollection pages = (TabControl.TabPageCollection)target;
-                        pages.RemoveAt(index);
+                        ((TabControl.TabPageCollection)target).RemoveAt(index);
                         return;
                     }
                 }
@@ -166,8 +161,7 @@ namespace alriBex
             {
                 {
                     {
-                        Control control = (Control)target;
-                        return control.Controls;
+                        return ((Control)target).Controls;
                     }
                 }
             }
@@ -183,8 +177,7 @@ namespace alriBex
             {
                 {
                     {
-                        Control.ControlCollection controls = (Control.ControlCollection)target;
-                        controls.Add((Control)child);
+                        ((Control.ControlCollection)target).Add((Control)child);
                         return;
                     }
                 }
@@ -201,8 +194,7 @@ namespace alriBex
             {
                 {
                     {
-                        Control control = (Control)target;
-                        control.Text = (string)value;
+                        ((Control)target).Text = (string)value;
                         return;
                     }
                 }
@@ -218,8 +210,7 @@ namespace alriBex
             {
                 {
                     {
-                        Control control = (Control)target;
-                        return control.Tag;
+                        return ((Control)target).Tag;
                     }
                 }
             }
@@ -235,8 +226,7 @@ namespace alriBex
             {
                 {
                     {
-                        string value = (string)text;
-                        return value.Equals((string)other);
+                        return ((string)text).Equals((string)other);
                     }
                 }
             }
@@ -279,8 +269,7 @@ namespace alriBex
             {
                 {
                     {
-                        alriBex connector = (alriBex)target;
-                        return connector._207;
+                        return ((alriBex)target)._207;
                     }
                 }
             }
@@ -292,8 +281,7 @@ namespace alriBex
             {
                 {
                     {
-                        Control control = (Control)target;
-                        control.Show();
+                        ((Control)target).Show();
                         return;
                     }
                 }
@@ -311,8 +299,7 @@ namespace alriBex
             {
                 {
                     {
-                        string value = (string)text;
-                        return value.StartsWith((string)prefix);
+                        return ((string)text).StartsWith((string)prefix);
                     }
                 }
             }
@@ -359,8 +346,7 @@ namespace alriBex
             {
                 {
                     {
-                        string value = (string)text;
-                        return value.EndsWith((string)suffix);
+                        return ((string)text).EndsWith((string)suffix);
                     }
                 }
             }
@@ -372,8 +358,7 @@ namespace alriBex
             {
                 {
                     {
-                        string value = (string)text;
-                        return value.Length;
+                        return ((string)text).Length;
                     }
                 }
             }
@@ -389,8 +374,7 @@ namespace alriBex
             {
                 {
                     {
-                        string value = (string)text;
-                        return value.Substring(start, length);
+                        return ((string)text).Substring(start, length);
                     }
                 }
             }
@@ -418,8 +402,7 @@ namespace alriBex
             {
                 {
                     {
-                        CheckBox checkBox = (CheckBox)target;
-                        return checkBox.Checked;
+                        return ((CheckBox)target).Checked;
                     }
                 }
             }
@@ -431,8 +414,7 @@ namespace alriBex
             {
                 {
                     {
-                        Control control = (Control)target;
-                        return control.Text;
+                        return ((Control)target).Text;
                     }
                 }
             }
@@ -460,8 +442,7 @@ namespace alriBex
             {
                 {
                     {
-                        RadioButton radio = (RadioButton)target;
-                        return radio.Checked;
+                        return ((RadioButton)target).Checked;
                     }
                 }
             }
@@ -476,8 +457,7 @@ namespace alriBex
             {
                 {
                     {
-                        ListBox listBox = (ListBox)target;
-                        return listBox.Items;
+                        return ((ListBox)target).Items;
                     }
                 }
             }
@@ -492,8 +472,7 @@ namespace alriBex
             {
                 {
                     {
-                        ListBox.ObjectCollection items = (ListBox.ObjectCollection)target;
-                        return items.Count;
+                        return ((ListBox.ObjectCollection)target).Count;
                     }
                 }
             }
@@ -509,8 +488,7 @@ namespace alriBex
             {
                 {
                     {
-                        ListBox listBox = (ListBox)target;
-                        return listBox.SelectedItems;
+                        return ((ListBox)target).SelectedItems;
                     }
                 }
             }
@@ -522,8 +500,7 @@ namespace alriBex
             {
                 {
                     {
-                        ListBox.SelectedObjectCollection selected = (ListBox.SelectedObjectCollection)target;
-                        return selected.Count;
+                        return ((ListBox.SelectedObjectCollection)target).Count;
                     }
                 }
             }
@@ -539,8 +516,7 @@ namespace alriBex
             {
                 {
                     {
-                        ListBox.SelectedObjectCollection selected = (ListBox.SelectedObjectCollection)target;
-                        return selected[index];
+                        return ((ListBox.SelectedObjectCollection)target)[index];
                     }
                 }
             }
@@ -556,8 +532,7 @@ namespace alriBex
             {
                 {
                     {
-                        CheckBox checkBox = (CheckBox)target;
-                        checkBox.Checked = value;
+                        ((CheckBox)target).Checked = value;
                         return;
                     }
                 }
@@ -591,8 +566,7 @@ namespace alriBex
             {
                 {
                     {
-                        RadioButton radio = (RadioButton)target;
-                        radio.Checked = value;
+                        ((RadioButton)target).Checked = value;
                         return;
                     }
                 }
@@ -605,8 +579,7 @@ namespace alriBex
             {
                 {
                     {
-                        ListBox.ObjectCollection items = (ListBox.ObjectCollection)target;
-                        return items[index];
+                        return ((ListBox.ObjectCollection)target)[index];
                     }
                 }
             }
@@ -623,8 +596,7 @@ namespace alriBex
             {
                 {
                     {
-                        ListBox listBox = (ListBox)target;
-                        listBox.SetSelected(index, value);
+                        ((ListBox)target).SetSelected(index, value);
                         return;
                     }
                 }
@@ -652,8 +624,7 @@ namespace alriBex
             {
                 {
                     {
-                        ConnectorOptions options = (ConnectorOptions)target;
-                        return options._146;
+                        return ((ConnectorOptions)target)._146;
                     }
                 }
             }
@@ -665,8 +636,7 @@ namespace alriBex
             {
                 {
                     {
-                        OrderRecord record = (OrderRecord)target;
-                        return record._117;
+                        return ((OrderRecord)target)._117;
                     }
                 }
             }
@@ -678,8 +648,7 @@ namespace alriBex
             {
                 {
                     {
-                        OrderRecord record = (OrderRecord)target;
-                        return record._94;
+                        return ((OrderRecord)target)._94;
                     }
                 }
             }
@@ -691,8 +660,7 @@ namespace alriBex
             {
                 {
                     {
-                        OrderRecord record = (OrderRecord)target;
-                        return record._116;
+                        return ((OrderRecord)target)._116;
                     }
                 }
             }
@@ -724,8 +692,7 @@ namespace alriBex
             {
                 {
                     {
-                        Form form = (Form)target;
-                        form.DialogResult = value;
+                        ((Form)target).DialogResult = value;
                         return;
                     }
                 }
@@ -741,8 +708,7 @@ namespace alriBex
             {
                 {
                     {
-                        string value = (string)text;
-                        return value.Substring(start);
+                        return ((string)text).Substring(start);
                     }
                 }
             }
@@ -758,8 +724,7 @@ namespace alriBex
             {
                 {
                     {
-                        string value = (string)text;
-                        return value.IndexOf((string)search);
+                        return ((string)text).IndexOf((string)search);
                     }
                 }
             }
@@ -771,8 +736,7 @@ namespace alriBex
             {
                 {
                     {
-                        ConnectorOptions options = (ConnectorOptions)target;
-                        return options._494;
+                        return ((ConnectorOptions)target)._494;
                     }
                 }
             }
@@ -787,8 +751,7 @@ namespace alriBex
             {
                 {
                     {
-                        IDisposable disposable = (IDisposable)target;
-                        disposable.Dispose();
+                        ((IDisposable)target).Dispose();
                         return;
                     }
                 }
@@ -823,8 +786,7 @@ namespace alriBex
             {
                 {
                     {
-                        Control control = (Control)target;
-                        control.SuspendLayout();
+                        ((Control)target).SuspendLayout();
                         return;
                     }
                 }
@@ -841,8 +803,7 @@ namespace alriBex
             {
                 {
                     {
-                        Control control = (Control)target;
-                        control.SuspendLayout();
+                        ((Control)target).SuspendLayout();
                         return;
                     }
                 }
@@ -874,8 +835,7 @@ namespace alriBex
             {
                 {
                     {
-                        Control control = (Control)target;
-                        control.BackColor = value;
+                        ((Control)target).BackColor = value;
                         return;
                     }
                 }
@@ -892,8 +852,7 @@ namespace alriBex
             {
                 {
                     {
-                        Control control = (Control)target;
-                        control.Dock = value;
+                        ((Control)target).Dock = value;
                         return;
                     }
                 }
@@ -910,8 +869,7 @@ namespace alriBex
             {
                 {
                     {
-                        Control control = (Control)target;
-                        control.Font = (Font)value;
+                        ((Control)target).Font = (Font)value;
                         return;
                     }
                 }
@@ -924,8 +882,7 @@ namespace alriBex
             {
                 {
                     {
-                        Control control = (Control)target;
-                        control.Location = value;
+                        ((Control)target).Location = value;
                         return;
                     }
                 }
@@ -938,8 +895,7 @@ namespace alriBex
             {
                 {
                     {
-                        Control control = (Control)target;
-                        control.Margin = value;
+                        ((Control)target).Margin = value;
                         return;
                     }
                 }
@@ -952,8 +908,7 @@ namespace alriBex
             {
                 {
                     {
-                        Control control = (Control)target;
-                        control.Name = (string)value;
+                        ((Control)target).Name = (string)value;
                         return;
                     }
                 }
@@ -966,8 +921,7 @@ namespace alriBex
             {
                 {
                     {
-                        Control control = (Control)target;
-                        control.Padding = value;
+                        ((Control)target).Padding = value;
                         return;
                     }
                 }
@@ -980,8 +934,7 @@ namespace alriBex
             {
                 {
                     {
-                        Control control = (Control)target;
-                        control.Size = value;
+                        ((Control)target).Size = value;
                         return;
                     }
                 }
@@ -998,8 +951,7 @@ namespace alriBex
             {
                 {
                     {
-                        Control control = (Control)target;
-                        control.TabIndex = value;
+                        ((Control)target).TabIndex = value;
                         return;
                     }
                 }
@@ -1039,8 +991,7 @@ namespace alriBex
             {
                 {
                     {
-                        Control control = (Control)target;
-                        control.ForeColor = value;
+                        ((Control)target).ForeColor = value;
                         return;
                     }
                 }
@@ -1057,8 +1008,7 @@ namespace alriBex
             {
                 {
                     {
-                        Label label = (Label)target;
-                        label.TextAlign = value;
+                        ((Label)target).TextAlign = value;
                         return;
                     }
                 }
@@ -1075,8 +1025,7 @@ namespace alriBex
             {
                 {
                     {
-                        Button button = (Button)target;
-                        button.DialogResult = value;
+                        ((Button)target).DialogResult = value;
                         return;
                     }
                 }
@@ -1089,8 +1038,7 @@ namespace alriBex
             {
                 {
                     {
-                        Control control = (Control)target;
-                        control.Tag = value;
+                        ((Control)target).Tag = value;
                         return;
                     }
                 }
@@ -1107,8 +1055,7 @@ namespace alriBex
             {
                 {
                     {
-                        ButtonBase button = (ButtonBase)target;
-                        button.UseVisualStyleBackColor = value;
+                        ((ButtonBase)target).UseVisualStyleBackColor = value;
                         return;
                     }
                 }
@@ -1125,8 +1072,7 @@ namespace alriBex
             {
                 {
                     {
-                        Control control = (Control)target;
-                        control.Click += (EventHandler)handler;
+                        ((Control)target).Click += (EventHandler)handler;
                         return;
                     }
                 }
@@ -1155,8 +1101,7 @@ namespace alriBex
             {
                 {
                     {
-                        TabPage tabPage = (TabPage)target;
-                        tabPage.Location = value;
+                        ((TabPage)target).Location = value;
                         return;
                     }
                 }
@@ -1169,8 +1114,7 @@ namespace alriBex
             {
                 {
                     {
-                        TabPage tabPage = (TabPage)target;
-                        tabPage.TabIndex = value;
+                        ((TabPage)target).TabIndex = value;
                         return;
                     }
                 }
@@ -1183,8 +1127,7 @@ namespace alriBex
             {
                 {
                     {
-                        TabPage tabPage = (TabPage)target;
-                        tabPage.UseVisualStyleBackColor = value;
+                        ((TabPage)target).UseVisualStyleBackColor = value;
                         return;
                     }
                 }
@@ -1197,8 +1140,7 @@ namespace alriBex
             {
                 {
                     {
-                        ListControl listControl = (ListControl)target;
-                        listControl.FormattingEnabled = value;
+                        ((ListControl)target).FormattingEnabled = value;
                         return;
                     }
                 }
@@ -1214,8 +1156,7 @@ namespace alriBex
             {
                 {
                     {
-                        ComboBox comboBox = (ComboBox)target;
-                        return comboBox.Items;
+                        return ((ComboBox)target).Items;
                     }
                 }
             }
@@ -1230,8 +1171,7 @@ namespace alriBex
             {
                 {
                     {
-                        ComboBox.ObjectCollection items = (ComboBox.ObjectCollection)target;
-                        items.AddRange((object[])values);
+                        ((ComboBox.ObjectCollection)target).AddRange((object[])values);
                         return;
                     }
                 }
@@ -1244,8 +1184,7 @@ namespace alriBex
             {
                 {
                     {
-                        Control control = (Control)target;
-                        control.AutoSize = value;
+                        ((Control)target).AutoSize = value;
                         return;
                     }
                 }
@@ -1262,8 +1201,7 @@ namespace alriBex
             {
                 {
                     {
-                        TabControl tabControl = (TabControl)target;
-                        tabControl.Alignment = value;
+                        ((TabControl)target).Alignment = value;
                         return;
                     }
                 }
@@ -1276,8 +1214,7 @@ namespace alriBex
             {
                 {
                     {
-                        TabControl tabControl = (TabControl)target;
-                        tabControl.ItemSize = value;
+                        ((TabControl)target).ItemSize = value;
                         return;
                     }
                 }
@@ -1290,8 +1227,7 @@ namespace alriBex
             {
                 {
                     {
-                        TabControl tabControl = (TabControl)target;
-                        tabControl.Multiline = value;
+                        ((TabControl)target).Multiline = value;
                         return;
                     }
                 }
@@ -1304,8 +1240,7 @@ namespace alriBex
             {
                 {
                     {
-                        TabControl tabControl = (TabControl)target;
-                        tabControl.Padding = value;
+                        ((TabControl)target).Padding = value;
                         return;
                     }
                 }
@@ -1321,8 +1256,7 @@ namespace alriBex
             {
                 {
                     {
-                        TabControl tabControl = (TabControl)target;
-                        tabControl.SelectedIndex = value;
+                        ((TabControl)target).SelectedIndex = value;
                         return;
                     }
                 }
@@ -1335,8 +1269,7 @@ namespace alriBex
             {
                 {
                     {
-                        RadioButton radio = (RadioButton)target;
-                        radio.TabStop = value;
+                        ((RadioButton)target).TabStop = value;
                         return;
                     }
                 }
@@ -1353,8 +1286,7 @@ namespace alriBex
             {
                 {
                     {
-                        RadioButton radio = (RadioButton)target;
-                        radio.CheckedChanged += (EventHandler)handler;
+                        ((RadioButton)target).CheckedChanged += (EventHandler)handler;
                         return;
                     }
                 }
@@ -1407,8 +1339,7 @@ namespace alriBex
             {
                 {
                     {
-                        Form form = (Form)target;
-                        form.AcceptButton = (IButtonControl)button;
+                        ((Form)target).AcceptButton = (IButtonControl)button;
                         return;
                     }
                 }
@@ -1425,8 +1356,7 @@ namespace alriBex
             {
                 {
                     {
-                        ContainerControl container = (ContainerControl)target;
-                        container.AutoScaleMode = value;
+                        ((ContainerControl)target).AutoScaleMode = value;
                         return;
                     }
                 }
@@ -1442,8 +1372,7 @@ namespace alriBex
             {
                 {
                     {
-                        Form form = (Form)target;
-                        form.CancelButton = (IButtonControl)button;
+                        ((Form)target).CancelButton = (IButtonControl)button;
                         return;
                     }
                 }
@@ -1460,8 +1389,7 @@ namespace alriBex
             {
                 {
                     {
-                        Form form = (Form)target;
-                        form.ClientSize = value;
+                        ((Form)target).ClientSize = value;
                         return;
                     }
                 }
@@ -1477,8 +1405,7 @@ namespace alriBex
             {
                 {
                     {
-                        Control control = (Control)target;
-                        return control.Controls;
+                        return ((Control)target).Controls;
                     }
                 }
             }
@@ -1502,8 +1429,7 @@ namespace alriBex
             {
                 {
                     {
-                        Form form = (Form)target;
-                        form.FormBorderStyle = value;
+                        ((Form)target).FormBorderStyle = value;
                         return;
                     }
                 }
@@ -1516,8 +1442,7 @@ namespace alriBex
             {
                 {
                     {
-                        Form form = (Form)target;
-                        form.Margin = value;
+                        ((Form)target).Margin = value;
                         return;
                     }
                 }
@@ -1533,8 +1458,7 @@ namespace alriBex
             {
                 {
                     {
-                        Control control = (Control)target;
-                        control.Name = (string)value;
+                        ((Control)target).Name = (string)value;
                         return;
                     }
                 }
@@ -1551,8 +1475,7 @@ namespace alriBex
             {
                 {
                     {
-                        Control control = (Control)target;
-                        control.ResumeLayout(performLayout);
+                        ((Control)target).ResumeLayout(performLayout);
                         return;
                     }
                 }
@@ -1565,8 +1488,7 @@ namespace alriBex
             {
                 {
                     {
-                        Control control = (Control)target;
-                        control.PerformLayout();
+                        ((Control)target).PerformLayout();
                         return;
                     }
                 }
@@ -1582,8 +1504,7 @@ namespace alriBex
             {
                 {
                     {
-                        Control control = (Control)target;
-                        control.ResumeLayout(performLayout);
+                        ((Control)target).ResumeLayout(performLayout);
                         return;
                     }
                 }
@@ -1596,8 +1517,7 @@ namespace alriBex
             {
                 {
                     {
-                        Control control = (Control)target;
-                        control.PerformLayout();
+                        ((Control)target).PerformLayout();
                         return;
                     }
                 }
