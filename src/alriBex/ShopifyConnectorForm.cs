@@ -42,7 +42,7 @@ namespace alriBex
     [MethodImpl(MethodImplOptions.NoInlining)]
     internal static object GetTabPages(object tabControl)
     {
-      return (object) ((TabControl) tabControl).TabPages;
+      return ((TabControl) tabControl).TabPages;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -64,7 +64,7 @@ namespace alriBex
     [MethodImpl(MethodImplOptions.NoInlining)]
     internal static object GetControls(object control)
     {
-      return (object) ((Control) control).Controls;
+      return ((Control) control).Controls;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -104,7 +104,7 @@ namespace alriBex
     {
       // The casts allow null, and Concat treats null as empty. A non-string argument throws
       // InvalidCastException instead of being converted.
-      return (object) string.Concat((string) first, (string) second, (string) third);
+      return string.Concat((string) first, (string) second, (string) third);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -159,7 +159,7 @@ namespace alriBex
     {
       // start + length must not exceed the text length, or ArgumentOutOfRangeException is thrown.
       // For example, "ABCDEF" with start 2 and length 3 gives "CDE".
-      return (object) ((string) text).Substring(start, length);
+      return ((string) text).Substring(start, length);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -167,7 +167,7 @@ namespace alriBex
     {
       // Each argument is converted with ToString, so numbers and other non-strings are accepted,
       // and null becomes empty.
-      return (object) string.Concat(first, second, third);
+      return string.Concat(first, second, third);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -179,13 +179,13 @@ namespace alriBex
     [MethodImpl(MethodImplOptions.NoInlining)]
     internal static object GetControlText(object control)
     {
-      return (object) ((Control) control).Text;
+      return ((Control) control).Text;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     internal static object ConcatFour(object first, object second, object third, object fourth)
     {
-      return (object) string.Concat((string) first, (string) second, (string) third, (string) fourth);
+      return string.Concat((string) first, (string) second, (string) third, (string) fourth);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -197,7 +197,7 @@ namespace alriBex
     [MethodImpl(MethodImplOptions.NoInlining)]
     internal static object GetListItems(object listBox)
     {
-      return (object) ((ListBox) listBox).Items;
+      return ((ListBox) listBox).Items;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -209,7 +209,7 @@ namespace alriBex
     [MethodImpl(MethodImplOptions.NoInlining)]
     internal static object GetSelectedItems(object listBox)
     {
-      return (object) ((ListBox) listBox).SelectedItems;
+      return ((ListBox) listBox).SelectedItems;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -260,7 +260,7 @@ namespace alriBex
     [MethodImpl(MethodImplOptions.NoInlining)]
     internal static object ConcatTwo(object first, object second)
     {
-      return (object) string.Concat((string) first, (string) second);
+      return string.Concat((string) first, (string) second);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -307,7 +307,7 @@ namespace alriBex
     {
       // start may equal the length, which yields an empty string; anything beyond the length
       // throws.
-      return (object) ((string) text).Substring(start);
+      return ((string) text).Substring(start);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -518,7 +518,7 @@ namespace alriBex
     [MethodImpl(MethodImplOptions.NoInlining)]
     internal static object GetComboItems(object comboBox)
     {
-      return (object) ((ComboBox) comboBox).Items;
+      return ((ComboBox) comboBox).Items;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -608,7 +608,7 @@ namespace alriBex
     [MethodImpl(MethodImplOptions.NoInlining)]
     internal static object GetFormControls(object control)
     {
-      return (object) ((Control) control).Controls;
+      return ((Control) control).Controls;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
