@@ -35,13 +35,13 @@ namespace alriBex
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-    internal static bool IsTrue()
+    internal static bool AlwaysTrue()
         {
             return true;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-    internal static bool IsFalse()
+    internal static bool AlwaysFalse()
         {
             return false;
         }
