@@ -1526,7 +1526,7 @@ namespace alriBex
         #endregion
 
         /// <summary>
-        /// Called only from the static constructor in the shown code. Calling it again repeats the
+        /// Called only from the static constructor. Calling it again repeats the
         /// ResourceInitializer call.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
